@@ -1,0 +1,7 @@
+namespace Selletec.Client.Common.Messages
+{
+    public enum MessageTypes
+    {
+        NetworkError
+    }
+}
