@@ -1,7 +1,7 @@
 namespace Selletec.Client.Common.Messages
 {
     using System.Net.Sockets;
-    using CSLib.Net.Annotations;
+    using JetBrains.Annotations;
 
     public class NetworkErrorMessage : Message
     {

@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using CSLib.Net.Annotations;
+using JetBrains.Annotations;
 using Selletec.Client.Common.ViewModel;
 
 namespace Selletec.Client.Common.Model
